@@ -1,0 +1,23 @@
+using System.Collections.Generic;
+
+namespace Brilator.FaceID
+{
+    /// <summary>
+    /// What a terminal model's descriptor tells a calling program.
+    /// </summary>
+    public interface IHWDevType
+    {
+        short HWDevType { get; }
+        bool IsBase64SlashReplacedWithAngle { get; }
+        int MaxValueInEmployeeCode { get; }
+        bool CanReceivePic { get; }
+        bool CanSetPassword { get; }
+        bool CanSupportAdvancedCmd { get; }
+        bool CanAutoUpload { get; }
+        string FirmwareFileName { get; }
+        int ModuleCount { get; }
+        string AlgorithmVersion { get; }
+        List<string> CommandStrings { get; }
+        string LocalizedDisplayStr { get; }
+    }
+}
